@@ -208,5 +208,54 @@ namespace CALLCONTROLLib
         /// </summary>
         [DispId(0x33), PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool ForwardCRCallEx([MarshalAs(UnmanagedType.BStr)] string callID, [MarshalAs(UnmanagedType.BStr)] string callerID, [MarshalAs(UnmanagedType.BStr)] string callerDispName, [MarshalAs(UnmanagedType.BStr)] string callee);
+        // Events
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallStateChangedEventHandler CallStateChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_MessagePlayedEventHandler MessagePlayed;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_DtmfDigitReceivedEventHandler DtmfDigitReceived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_RequestFailedEventHandler RequestFailed;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_DisconnectedEventHandler Disconnected;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallArrivedEventHandler CallArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallOriginatedEventHandler CallOriginated;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_MailArrivedEventHandler MailArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_SubscriptionConfirmedEventHandler SubscriptionConfirmed;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_DTMFInjectedEventHandler DTMFInjected;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_ExtensionGetEventHandler ExtensionGet;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CDRArrivedEventHandler CDRArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_DialogArrivedEventHandler DialogArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_PresenceArrivedEventHandler PresenceArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_ExtListArrivedEventHandler ExtListArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_ErrorOccuredEventHandler ErrorOccured;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallOriginatedExEventHandler CallOriginatedEx;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallsListArrivedEventHandler CallsListArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CallIsSplitEventHandler CallIsSplit;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_PresenceListArrivedEventHandler PresenceListArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_CDRExArrivedEventHandler CDRExArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_DialogExArrivedEventHandler DialogExArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_IMArrivedEventHandler IMArrived;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _DCallcontrolEvents_IMResponseArrivedEventHandler IMResponseArrived;
     }
 }
