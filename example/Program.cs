@@ -43,6 +43,10 @@ namespace CallcontrolExample
                     // The port is a 16-bit short: a port above 32767 goes as its bit pattern.
                     bool connected = control.Connect(args[0], unchecked((short)ushort.Parse(args[1])), 10000, args[2], args[3]);
                     Console.WriteLine("Connect: {0}", connected);
+                    if (!connected)
+                    {
+                        return 1;
+                    }
                     string callID = control.CreateCall(args[4], args[5], args[2]);
                     Console.WriteLine("CreateCall: {0}", callID);
                 }
