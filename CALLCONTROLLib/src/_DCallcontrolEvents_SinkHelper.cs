@@ -34,30 +34,30 @@ namespace CALLCONTROLLib {
         #endregion
 
         #region Methods
-        public void CallStateChanged(string a, short b) {
+        public void CallStateChanged(string callID, short callState) {
             if (m_CallStateChangedDelegate != null) {
-                m_CallStateChangedDelegate(a, b);
+                m_CallStateChangedDelegate(callID, callState);
                 return;
             }
         }
 
-        public void MessagePlayed(string a) {
+        public void MessagePlayed(string callID) {
             if (m_MessagePlayedDelegate != null) {
-                m_MessagePlayedDelegate(a);
+                m_MessagePlayedDelegate(callID);
                 return;
             }
         }
 
-        public void DtmfDigitReceived(string a, short b) {
+        public void DtmfDigitReceived(string callID, short digit) {
             if (m_DtmfDigitReceivedDelegate != null) {
-                m_DtmfDigitReceivedDelegate(a, b);
+                m_DtmfDigitReceivedDelegate(callID, digit);
                 return;
             }
         }
 
-        public void RequestFailed(string a, int b, string c) {
+        public void RequestFailed(string callID, int failureCode, string failureString) {
             if (m_RequestFailedDelegate != null) {
-                m_RequestFailedDelegate(a, b, c);
+                m_RequestFailedDelegate(callID, failureCode, failureString);
                 return;
             }
         }
@@ -69,135 +69,135 @@ namespace CALLCONTROLLib {
             }
         }
 
-        public void CallArrived(string a, string b, string c, string d) {
+        public void CallArrived(string callID, string caller, string callee, string origCallID) {
             if (m_CallArrivedDelegate != null) {
-                m_CallArrivedDelegate(a, b, c, d);
+                m_CallArrivedDelegate(callID, caller, callee, origCallID);
                 return;
             }
         }
 
-        public void CallOriginated(string a, string b, string c, string d) {
+        public void CallOriginated(string callID, string caller, string callee, string pattern) {
             if (m_CallOriginatedDelegate != null) {
-                m_CallOriginatedDelegate(a, b, c, d);
+                m_CallOriginatedDelegate(callID, caller, callee, pattern);
                 return;
             }
         }
 
-        public void MailArrived(string a, string b, string c, int d, int e) {
+        public void MailArrived(string subscrID, string caller, string time, int duration, int id) {
             if (m_MailArrivedDelegate != null) {
-                m_MailArrivedDelegate(a, b, c, d, e);
+                m_MailArrivedDelegate(subscrID, caller, time, duration, id);
                 return;
             }
         }
 
-        public void SubscriptionConfirmed(string a, bool b, int c) {
+        public void SubscriptionConfirmed(string subscrID, bool confirmed, int errorCode) {
             if (m_SubscriptionConfirmedDelegate != null) {
-                m_SubscriptionConfirmedDelegate(a, b, c);
+                m_SubscriptionConfirmedDelegate(subscrID, confirmed, errorCode);
                 return;
             }
         }
 
-        public void DTMFInjected(string a) {
+        public void DTMFInjected(string callID) {
             if (m_DTMFInjectedDelegate != null) {
-                m_DTMFInjectedDelegate(a);
+                m_DTMFInjectedDelegate(callID);
                 return;
             }
         }
 
-        public void ExtensionGet(bool a, string b) {
+        public void ExtensionGet(bool bFound, string mExtName) {
             if (m_ExtensionGetDelegate != null) {
-                m_ExtensionGetDelegate(a, b);
+                m_ExtensionGetDelegate(bFound, mExtName);
                 return;
             }
         }
 
-        public void CDRArrived(string a, short b, int c, int d, string e, string f, string g, string h, string i, bool j, int k, string l, short m, int n, string o, short p, short q, int r, int s, short t, short u, int v, int w, int x, short y, short z, int aa) {
+        public void CDRArrived(string subscrID, short fileType, int callStartTime, int callDuration, string calledUser, string callerUser, string callGUID, string callDetails, string authUserName, bool clirCaller, int rtpTxPackets, string rtpTxCodec, short rtpTxPacketSize, int rtpRxPackets, string rtpRxCodec, short rtpRxPacketSize, short rtpRxLost, int rtpRxJitter, int rtpRxMaxDelay, short rtpDelayIncreaseCount, short rtpDelayDecreaseCount, int faxTxPackets, int faxTxDuplicatePackets, int faxRxPackets, short faxRxLostPackets, short faxRxBadPackets, int faxRxDuplicatePackets) {
             if (m_CDRArrivedDelegate != null) {
-                m_CDRArrivedDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o, p, q, r, s, t, u, v, w, x, y, z, aa);
+                m_CDRArrivedDelegate(subscrID, fileType, callStartTime, callDuration, calledUser, callerUser, callGUID, callDetails, authUserName, clirCaller, rtpTxPackets, rtpTxCodec, rtpTxPacketSize, rtpRxPackets, rtpRxCodec, rtpRxPacketSize, rtpRxLost, rtpRxJitter, rtpRxMaxDelay, rtpDelayIncreaseCount, rtpDelayDecreaseCount, faxTxPackets, faxTxDuplicatePackets, faxRxPackets, faxRxLostPackets, faxRxBadPackets, faxRxDuplicatePackets);
                 return;
             }
         }
 
-        public void DialogArrived(string a, string b, short c, short d, short e, int f, string g, short h, string i, string j, string k, short l) {
+        public void DialogArrived(string subscrID, string callID, short direction, short dialogState, short stateEvent, int duration, string replaces, short callState, string referredBy, string localName, string remoteName, short callType) {
             if (m_DialogArrivedDelegate != null) {
-                m_DialogArrivedDelegate(a, b, c, d, e, f, g, h, i, j, k, l);
+                m_DialogArrivedDelegate(subscrID, callID, direction, dialogState, stateEvent, duration, replaces, callState, referredBy, localName, remoteName, callType);
                 return;
             }
         }
 
-        public void PresenceArrived(string a, bool b) {
+        public void PresenceArrived(string subscrID, bool bDND) {
             if (m_PresenceArrivedDelegate != null) {
-                m_PresenceArrivedDelegate(a, b);
+                m_PresenceArrivedDelegate(subscrID, bDND);
                 return;
             }
         }
 
-        public void ExtListArrived(string a, string b) {
+        public void ExtListArrived(string subscrID, string extList) {
             if (m_ExtListArrivedDelegate != null) {
-                m_ExtListArrivedDelegate(a, b);
+                m_ExtListArrivedDelegate(subscrID, extList);
                 return;
             }
         }
 
-        public void ErrorOccured(string a, short b) {
+        public void ErrorOccured(string callID, short errorCode) {
             if (m_ErrorOccuredDelegate != null) {
-                m_ErrorOccuredDelegate(a, b);
+                m_ErrorOccuredDelegate(callID, errorCode);
                 return;
             }
         }
 
-        public void CallOriginatedEx(string a, string b, string c, string d, string e) {
+        public void CallOriginatedEx(string callID, string caller, string callee, string pattern, string digits) {
             if (m_CallOriginatedExDelegate != null) {
-                m_CallOriginatedExDelegate(a, b, c, d, e);
+                m_CallOriginatedExDelegate(callID, caller, callee, pattern, digits);
                 return;
             }
         }
 
-        public void CallsListArrived(string a, string b) {
+        public void CallsListArrived(string extension, string callInfoList) {
             if (m_CallsListArrivedDelegate != null) {
-                m_CallsListArrivedDelegate(a, b);
+                m_CallsListArrivedDelegate(extension, callInfoList);
                 return;
             }
         }
 
-        public void CallIsSplit(string a, string b, string c, string d, string e) {
+        public void CallIsSplit(string cmCallID, string callID1, string userInfo1, string callID2, string userInfo2) {
             if (m_CallIsSplitDelegate != null) {
-                m_CallIsSplitDelegate(a, b, c, d, e);
+                m_CallIsSplitDelegate(cmCallID, callID1, userInfo1, callID2, userInfo2);
                 return;
             }
         }
 
-        public void PresenceListArrived(string a, string b) {
+        public void PresenceListArrived(string subscrID, string prsParams) {
             if (m_PresenceListArrivedDelegate != null) {
-                m_PresenceListArrivedDelegate(a, b);
+                m_PresenceListArrivedDelegate(subscrID, prsParams);
                 return;
             }
         }
 
-        public void CDRExArrived(string a, string b) {
+        public void CDRExArrived(string subscrID, string cdrParams) {
             if (m_CDRExArrivedDelegate != null) {
-                m_CDRExArrivedDelegate(a, b);
+                m_CDRExArrivedDelegate(subscrID, cdrParams);
                 return;
             }
         }
 
-        public void DialogExArrived(string a, string b, short c, short d, short e, int f, string g, short h, string i, string j, string k, short l, string m) {
+        public void DialogExArrived(string subscrID, string callID, short direction, short dialogState, short stateEvent, int duration, string replaces, short callState, string referredBy, string localName, string remoteName, short callType, string callGUID) {
             if (m_DialogExArrivedDelegate != null) {
-                m_DialogExArrivedDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m);
+                m_DialogExArrivedDelegate(subscrID, callID, direction, dialogState, stateEvent, duration, replaces, callState, referredBy, localName, remoteName, callType, callGUID);
                 return;
             }
         }
 
-        public void IMArrived(string a, string b, string c, string d, string e, string f, string g) {
+        public void IMArrived(string callID, string from, string caller, string callee, string msgType, string msgSubType, string msgBody) {
             if (m_IMArrivedDelegate != null) {
-                m_IMArrivedDelegate(a, b, c, d, e, f, g);
+                m_IMArrivedDelegate(callID, from, caller, callee, msgType, msgSubType, msgBody);
                 return;
             }
         }
 
-        public void IMResponseArrived(string a, bool b, short c) {
+        public void IMResponseArrived(string callID, bool bSuccess, short errorCode) {
             if (m_IMResponseArrivedDelegate != null) {
-                m_IMResponseArrivedDelegate(a, b, c);
+                m_IMResponseArrivedDelegate(callID, bSuccess, errorCode);
                 return;
             }
         }
