@@ -5,18 +5,17 @@ namespace CALLCONTROLLib
 {
     /// <summary>
     /// These attributes bind this declaration to an existing COM dispinterface rather than defining
-    /// a new one. Interface type 2 is ComInterfaceType.InterfaceIsIDispatch, so every call goes
+    /// a new one. As an IDispatch interface, every call goes
     /// through IDispatch::Invoke and is matched by its DispId, not by its position in the
     /// interface. Members can be reordered freely, but changing or reusing a DispId makes a call
     /// reach a different server method. The GUID must stay identical to the one the COM object
-    /// answers to on QueryInterface, or casting the object to this interface fails. Type library
-    /// flags 4112 are FDispatchable (4096) plus FHidden (16). The hidden flag only affects
-    /// visibility in browsers and tools, not calling.
+    /// answers to on QueryInterface, or casting the object to this interface fails. The hidden
+    /// flag only affects visibility in browsers and tools, not calling.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("6EEADA3C-3B0E-4CF1-A405-B1F4BF969919")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4112)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _DCallcontrol
     {
         /// <summary>
