@@ -37,31 +37,13 @@ namespace CALLCONTROLLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The 16 bytes are the interface ID of the outgoing event interface, handed to
-            // FindConnectionPoint. The Guid constructor requires exactly 16 bytes and throws on
-            // any other length.
-            System.Guid tmp = new System.Guid(new byte[] {
-                        42,
-                        94,
-                        29,
-                        209,
-                        52,
-                        58,
-                        164,
-                        75,
-                        144,
-                        6,
-                        94,
-                        57,
-                        253,
-                        10,
-                        131,
-                        229});
+            // The interface ID of the outgoing event interface, handed to FindConnectionPoint.
+            System.Guid eventsInterfaceId = typeof(_DCallcontrolEvents).GUID;
             // If the container has no connection point for this ID, the interop call throws. In
             // that case m_ConnectionPoint stays null and no list is created, so the next add tries
             // the lookup again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             // Init runs only while m_ConnectionPoint is null, and the list is nulled at the same
             // moment as the connection point. No existing sinks are dropped by starting a new list
             // here.
