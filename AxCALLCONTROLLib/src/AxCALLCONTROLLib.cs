@@ -1,7 +1,3 @@
-using Microsoft.Win32;
-using System.Windows.Forms;
-using CALLCONTROLLib;
-
 namespace AxCALLCONTROLLib
 {
     /// <summary>

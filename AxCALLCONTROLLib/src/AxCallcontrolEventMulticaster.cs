@@ -1,5 +1,3 @@
-using AxHost = System.Windows.Forms.AxHost;
-using Marshal = System.Runtime.InteropServices.Marshal;
 using System.Runtime.InteropServices;
 namespace AxCALLCONTROLLib
 {
